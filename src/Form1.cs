@@ -1,0 +1,708 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using static System.Diagnostics.Process;
+using Clipboard = System.Windows.Forms.Clipboard;
+using Encoding = System.Text.Encoding;
+
+namespace Delete_Lines_from_TXT
+{
+    public partial class Form1 : Form
+    {
+        private string PATH_FILE;    // Полный путь к выбранному файлу
+        private string FOLDER_PATH;  // Путь к выбранной папке
+        private string тип_роботи;  // Тип работы с файлами (файл или папка)
+        private int файлів_оброблено = 0; // Всего файлов обработано
+        private string Lang;
+        private string файл;
+        private int кількість_файлів;
+        public Form1() : base()
+        {
+            // Load is hooked before InitializeComponent so that the handler is in place when the
+            // form is shown.
+            Load += Form1_Load;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Windows Forms needs an STA thread for the common dialogs and the clipboard used here.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            // This must be called before any window is created, so it comes before
+            // Application.Run.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+        }
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // Language
+            try
+            {
+                // The file holds one of three exact names: "English", "Русский" or "Українська".
+                // The comparison is binary, so any other spelling or trailing line break counts as
+                // unknown.
+                Lang = My.MyProject.Computer.FileSystem.ReadAllText("Language.ini", Encoding.Default);
+                // For an unknown value, Мова changes nothing and the designer texts stay in place.
+                // Only the English menu item is then checked.
+                Мова();
+                // A non-short-circuit & is used, so all three comparisons always run. The result
+                // equals "the value is none of the three".
+                if (Operators.CompareString(Lang, "English", false) != 0 & Operators.CompareString(Lang, "Русский", false) != 0 & Operators.CompareString(Lang, "Українська", false) != 0)
+                {
+                    EnglishToolStripMenuItem.Checked = true;
+                    File.WriteAllText("Language.ini", "English", Encoding.Default);
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("File 'Language.ini' not found!" + "\r" + "The default language will be 'English'", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                try
+                {
+                    // Create and dispose first, then write "English" so the next start finds a
+                    // known value.
+                    File.Create("Language.ini").Dispose(); File.WriteAllText("Language.ini", "English", Encoding.Default);
+                    EnglishToolStripMenuItem.Checked = true;
+                }
+                catch (Exception ex2)
+                {
+                    // If the file cannot be created, the menu is the only way to pick a language.
+                    // Lang stays unset until the user does so, and the message branches that check
+                    // Lang show nothing.
+                    ProjectData.SetProjectError(ex2);
+                    Interaction.MsgBox("Unable to create file 'Language.ini'!" + "\r" + "Select the desired language manually in the program settings.", MsgBoxStyle.Critical, "Delete Lines from TXT");
+                    ProjectData.ClearProjectError();
+                }
+
+                ProjectData.ClearProjectError();
+            }
+
+            // Search.ini
+            try
+            {
+                // Every ComboBox gets all lines of Search.ini, and each one preselects its own
+                // line by position (0–4). A file with fewer than five lines throws here, and the
+                // catch below handles it.
+                ComboBox1.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
+                ComboBox1.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox1.Items[0]);
+                ComboBox2.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
+                ComboBox2.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox2.Items[1]);
+                ComboBox3.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
+                ComboBox3.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox3.Items[2]);
+                ComboBox4.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
+                ComboBox4.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox4.Items[3]);
+                ComboBox5.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
+                ComboBox5.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox5.Items[4]);
+            }
+            catch (Exception ex3)
+            {
+                ProjectData.SetProjectError(ex3);
+                Interaction.MsgBox("File 'Search.ini' not found!" + "\r" + "An empty 'Search.ini' file will be created and edited manually.", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                // Dispose releases the handle that File.Create returns. Otherwise the file would
+                // stay locked for the later save.
+                File.Create("Search.ini").Dispose();
+                ProjectData.ClearProjectError();
+            }
+        }
+        // Кнопка - выбрать папку
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                FolderBrowserDialog1.ShowDialog();
+                FOLDER_PATH = FolderBrowserDialog1.SelectedPath;
+                TextBox2.Text = FOLDER_PATH;
+                ListBox1.Items.Clear();
+                ListBox2.Items.Clear();
+                // Only *.txt files directly in the folder are listed; subfolders are not searched.
+                // The list holds only names, and the folder path is added back when files are
+                // opened.
+                var files = My.MyProject.Computer.FileSystem.GetFiles(FOLDER_PATH, Microsoft.VisualBasic.FileIO.SearchOption.SearchTopLevelOnly, "*.txt");
+                foreach (string file in files)
+                {
+                    ListBox2.Items.Add(Path.GetFileName(file));
+                }
+                // Clearing the file box switches the form to folder mode. Button_Start then
+                // re-evaluates whether START can be used.
+                TextBox1.Text = null;
+                тип_роботи = "Папка";
+                Button_Start();
+            }
+            catch (Exception ex)
+            {
+                // When the folder step fails, the handler returns before the file count label is
+                // updated.
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+                return;
+            }
+
+            if (Operators.CompareString(Lang, "English", false) == 0)
+                Label5.Text = "(Total files: " + Conversions.ToString(ListBox2.Items.Count) + " pieces)";
+            if (Operators.CompareString(Lang, "Русский", false) == 0)
+                Label5.Text = "(Всего файлов: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
+            if (Operators.CompareString(Lang, "Українська", false) == 0)
+                Label5.Text = "(Всього файлів: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
+            // This disables START when neither a file nor a folder is set.
+            if (Operators.CompareString(TextBox1.Text, null, false) == 0 & Operators.CompareString(TextBox2.Text, null, false) == 0)
+                Button3.Enabled = false;
+        }
+        // Кнопка Старт
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            // Two enabled options with the same pattern text are rejected. The comparison is
+            // binary, so texts that differ only in case count as different. Unchecked options are
+            // never compared.
+            if (Operators.CompareString(ComboBox1.Text, ComboBox2.Text, false) == 0 & CheckBox1.Checked & CheckBox2.Checked | Operators.CompareString(ComboBox1.Text, ComboBox3.Text, false) == 0 & CheckBox1.Checked & CheckBox3.Checked | Operators.CompareString(ComboBox1.Text, ComboBox4.Text, false) == 0 & CheckBox1.Checked & CheckBox4.Checked | Operators.CompareString(ComboBox1.Text, ComboBox5.Text, false) == 0 & CheckBox1.Checked & CheckBox5.Checked | Operators.CompareString(ComboBox2.Text, ComboBox3.Text, false) == 0 & CheckBox2.Checked & CheckBox3.Checked | Operators.CompareString(ComboBox2.Text, ComboBox4.Text, false) == 0 & CheckBox2.Checked & CheckBox4.Checked | Operators.CompareString(ComboBox2.Text, ComboBox5.Text, false) == 0 & CheckBox2.Checked & CheckBox5.Checked | Operators.CompareString(ComboBox3.Text, ComboBox4.Text, false) == 0 & CheckBox3.Checked & CheckBox4.Checked | Operators.CompareString(ComboBox3.Text, ComboBox5.Text, false) == 0 & CheckBox3.Checked & CheckBox5.Checked | Operators.CompareString(ComboBox4.Text, ComboBox5.Text, false) == 0 & CheckBox4.Checked & CheckBox5.Checked)
+            {
+                if (Operators.CompareString(Lang, "English", false) == 0)
+                    Interaction.MsgBox("The same search criteria are not allowed!", MsgBoxStyle.Exclamation, "Delete Line from TXT");
+                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                    Interaction.MsgBox("Не допускаются однаковые критерии поиска!", MsgBoxStyle.Exclamation, "Delete Line from TXT");
+                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                    Interaction.MsgBox("Не допускаються однакові критерії пошуку!", MsgBoxStyle.Exclamation, "Delete Line from TXT");
+            }
+            else
+            {
+                // тип_роботи is set by the file and folder buttons. If neither has run, nothing is
+                // processed.
+                if (Operators.CompareString(тип_роботи, "Файл", false) == 0)
+                    Один_файл();
+                if (Operators.CompareString(тип_роботи, "Папка", false) == 0)
+                    Папка();
+            }
+        }
+
+        // Обработка одного файла
+        public void Один_файл()
+        {
+            try
+            {
+                var STR = File.ReadAllLines(PATH_FILE, Encoding.Default).ToList();
+                // ----- Удаление совпадающих строк -----
+                if (CheckBox2.Checked == true)
+                {
+                    // Walk backwards so that RemoveAt only shifts lines that have already been
+                    // checked. A forward loop would skip the line right after each removed one.
+                    for (int i = STR.Count - 1, loopTo = 0; i >= loopTo; i -= 1)
+                    {
+                        // The ComboBox text is used as a regular expression, not as a literal
+                        // string. An empty pattern matches every line, so every line would be
+                        // removed. An invalid pattern throws, and the general catch below handles
+                        // it.
+                        if (Regex.IsMatch(STR[i], ComboBox2.Text))
+                            STR.RemoveAt(i);
+                    }
+                }
+                // ----- Удаление совпадающих строк -----
+                if (CheckBox3.Checked == true)
+                {
+                    for (int i = STR.Count - 1, loopTo1 = 0; i >= loopTo1; i -= 1)
+                    {
+                        if (Regex.IsMatch(STR[i], ComboBox3.Text))
+                            STR.RemoveAt(i);
+                    }
+                }
+                // ----- Удаление совпадающих строк -----
+                if (CheckBox4.Checked == true)
+                {
+                    for (int i = STR.Count - 1, loopTo2 = 0; i >= loopTo2; i -= 1)
+                    {
+                        if (Regex.IsMatch(STR[i], ComboBox4.Text))
+                            STR.RemoveAt(i);
+                    }
+                }
+                // ----- Удаление текста до его конца -----
+                if (CheckBox5.Checked == true)
+                {
+                    // This runs after the three line filters, so indexes refer to the list that is
+                    // already filtered.
+                    for (int i = STR.Count - 1, loopTo3 = 0; i >= loopTo3; i -= 1)
+                    {
+                        if (Regex.IsMatch(STR[i], ComboBox5.Text))
+                        {
+                            // This cuts from the matching line to the end of the file. After the
+                            // cut, Count equals i, so the outer loop can keep going down with
+                            // valid indexes. Any earlier match cuts again, so the earliest match
+                            // decides where the text ends. For example, with 10 lines and matches
+                            // at 6 and 2, lines 0–1 are kept.
+                            for (int i2 = STR.Count - 1, loopTo4 = i; i2 >= loopTo4; i2 -= 1)
+                                STR.RemoveAt(i2);
+                        }
+                    }
+                }
+                // ----- Удаление текста от начала до -----
+                if (CheckBox1.Checked == true)
+                {
+                    // Scan forward and stop at the first match only. This step runs last, so
+                    // "first" means first among the lines left after all other steps.
+                    for (int i = 0, loopTo5 = STR.Count - 1; i <= loopTo5; i += 1)
+                    {
+                        if (Regex.IsMatch(STR[i], ComboBox1.Text))
+                        {
+                            // This removes the matching line and every line above it. A match at
+                            // index 3 removes 4 lines, and the old line 4 becomes line 0.
+                            for (int i2 = i, loopTo6 = 0; i2 >= loopTo6; i2 -= 1)
+                            {
+                                STR.RemoveAt(i2);
+                                if (i2 == 0)
+                                    break;
+                            }
+                            // Only one cut is made, and the loop bound was fixed before any
+                            // removal. Without this break, the scan would read past the shrunken
+                            // list.
+                            break;
+                        }
+                    }
+                }
+
+                // The output goes next to the source with "_" added to the name. For example,
+                // "log.txt" becomes "log_.txt", so the input file is left untouched.
+                string NewName = Path.GetFileNameWithoutExtension(PATH_FILE) + "_.txt";
+                string PATH_filfer = Path.GetDirectoryName(PATH_FILE);
+                // DoEvents lets the "please wait" label paint before the write blocks the UI
+                // thread.
+                Label6.Visible = true;
+                Application.DoEvents();
+                File.WriteAllLines(PATH_filfer + @"\" + NewName, STR, Encoding.Default);
+                Label6.Visible = false;
+                if (Operators.CompareString(Lang, "English", false) == 0)
+                    Interaction.MsgBox("File saved", MsgBoxStyle.Information, "GPRS Delete From TXT");
+                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                    Interaction.MsgBox("Файл сохранён", MsgBoxStyle.Information, "GPRS Delete From TXT");
+                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                    Interaction.MsgBox("Файл збережено", MsgBoxStyle.Information, "GPRS Delete From TXT");
+            }
+            catch (IOException ex)
+            {
+                ProjectData.SetProjectError(ex);
+                IOException ex2 = ex;
+                if (Operators.CompareString(Lang, "English", false) == 0)
+                    Interaction.MsgBox("File Not found!", MsgBoxStyle.Critical, "Delete Lines from TXT");
+                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                    Interaction.MsgBox("Файл не найден!", MsgBoxStyle.Critical, "Delete Lines from TXT");
+                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                    Interaction.MsgBox("Файл не знайдено!", MsgBoxStyle.Critical, "Delete Lines from TXT");
+                ProjectData.ClearProjectError();
+            }
+            catch (Exception ex3)
+            {
+                {
+                    ProjectData.SetProjectError(ex3);
+                    Exception ex4 = ex3;
+                    if (Operators.CompareString(Lang, "English", false) == 0)
+                        Interaction.MsgBox("Unable To save file!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
+                    if (Operators.CompareString(Lang, "Русский", false) == 0)
+                        Interaction.MsgBox("Невозможно записать файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
+                    if (Operators.CompareString(Lang, "Українська", false) == 0)
+                        Interaction.MsgBox("Неможливо записати файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
+                    ProjectData.ClearProjectError();
+                }
+            }
+        }
+        // Обработка файлов в папке
+        public void Папка()
+        {
+            try
+            {
+                // All results go into a "Processed" subfolder and keep the original file names.
+                // Files with those names are overwritten, and the source files are never written.
+                Directory.CreateDirectory(FOLDER_PATH + @"\Processed");
+                // The list comes from the folder listing made when the folder was chosen. Files
+                // added later are not seen, and files removed later are skipped by the Exists
+                // check.
+                int loopTo = ListBox2.Items.Count - 1;
+                for (int i = 0; i <= loopTo; i += 1)
+                {
+                    if (File.Exists(Conversions.ToString(FOLDER_PATH + @"\") + ListBox2.Items[i]))
+                    {
+                        // The current index is stored for the IOException message.
+                        // кількість_файлів equals the index, which is the count of files handled
+                        // before the failing one.
+                        файл = Conversions.ToString(i);
+                        кількість_файлів = i;
+                        var STR = File.ReadAllLines(Conversions.ToString(FOLDER_PATH + @"\") + ListBox2.Items[i], Encoding.Default).ToList();
+                        // PATH_FILE is reused here as the output path. After a folder run, it no
+                        // longer holds the file chosen in single-file mode.
+                        PATH_FILE = Conversions.ToString(FOLDER_PATH + @"\Processed\") + ListBox2.Items[i];
+                        // ----- Удаление совпадающих строк -----
+                        if (CheckBox2.Checked == true)
+                        {
+                            for (int j = STR.Count - 1, loopTo1 = 0; j >= loopTo1; j -= 1)
+                            {
+                                if (Regex.IsMatch(STR[j], ComboBox2.Text))
+                                    STR.RemoveAt(j);
+                            }
+                        }
+                        // ----- Удаление совпадающих строк -----
+                        if (CheckBox3.Checked == true)
+                        {
+                            for (int j = STR.Count - 1, loopTo2 = 0; j >= loopTo2; j -= 1)
+                            {
+                                if (Regex.IsMatch(STR[j], ComboBox3.Text))
+                                    STR.RemoveAt(j);
+                            }
+                        }
+                        // ----- Удаление совпадающих строк -----
+                        if (CheckBox4.Checked == true)
+                        {
+                            for (int j = STR.Count - 1, loopTo3 = 0; j >= loopTo3; j -= 1)
+                            {
+                                if (Regex.IsMatch(STR[j], ComboBox4.Text))
+                                    STR.RemoveAt(j);
+                            }
+                        }
+                        // ----- Удаление текста до его конца -----
+                        if (CheckBox5.Checked == true)
+                        {
+                            // This is the same cut-to-end logic as in single-file mode. Keep the
+                            // order of steps the same in both methods so that a file gives the
+                            // same result either way.
+                            for (int j = STR.Count - 1, loopTo4 = 0; j >= loopTo4; j -= 1)
+                            {
+                                if (Regex.IsMatch(STR[j], ComboBox5.Text))
+                                {
+                                    for (int i2 = STR.Count - 1, loopTo5 = j; i2 >= loopTo5; i2 -= 1)
+                                        STR.RemoveAt(i2);
+                                }
+                            }
+                        }
+                        // ----- Удаление текста от начала до -----
+                        if (CheckBox1.Checked == true)
+                        {
+                            for (int j = 0, loopTo6 = STR.Count - 1; j <= loopTo6; j += 1)
+                            {
+                                if (Regex.IsMatch(STR[j], ComboBox1.Text))
+                                {
+                                    for (int i2 = j, loopTo7 = 0; i2 >= loopTo7; i2 -= 1)
+                                    {
+                                        STR.RemoveAt(i2);
+                                        if (i2 == 0)
+                                            break;
+                                    }
+                                    break;
+                                }
+                            }
+                        }
+                        // The count is increased before the write, so a failed write is still
+                        // counted in this field.
+                        файлів_оброблено += 1;
+                        Label6.Visible = true;
+                        Application.DoEvents();
+                        File.WriteAllLines(PATH_FILE, STR, Encoding.Default);
+                    }
+                }
+                Label6.Visible = false;
+                if (Operators.CompareString(Lang, "English", false) == 0)
+                    Interaction.MsgBox("Files saved (" + Conversions.ToString(файлів_оброблено) + " pieces)", MsgBoxStyle.Information, "Delete Lines from TXT");
+                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                    Interaction.MsgBox("Файлы сохранены (" + Conversions.ToString(файлів_оброблено) + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
+                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                    Interaction.MsgBox("Файли збережено (" + Conversions.ToString(файлів_оброблено) + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
+                // The counter is reset only after a complete run; the catch paths do not reset it.
+                файлів_оброблено = 0;
+            }
+            catch (IOException ex)
+            {
+                ProjectData.SetProjectError(ex);
+                IOException ex2 = ex;
+                if (Operators.CompareString(Lang, "English", false) == 0)
+                    Interaction.MsgBox("Processed " + Conversions.ToString(кількість_файлів) + " files." + "\r" + "File  '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' not found!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                    Interaction.MsgBox("Оброботано " + Conversions.ToString(кількість_файлів) + " файлов." + "\r" + "Файл  '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' не найден!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                    Interaction.MsgBox("Оброблено " + Conversions.ToString(кількість_файлів) + " файлів." + "\r" + "Файл '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' не знайдено!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                ProjectData.ClearProjectError();
+            }
+            catch (Exception ex3)
+            {
+                ProjectData.SetProjectError(ex3);
+                Exception ex4 = ex3;
+                if (Operators.CompareString(Lang, "English", false) == 0)
+                    Interaction.MsgBox("Unable to create folder!", MsgBoxStyle.Critical, "Delete Lines from TXT");
+                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                    Interaction.MsgBox("Невозможно создать папку!", MsgBoxStyle.Critical, "Delete Lines from TXT");
+                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                    Interaction.MsgBox("Неможливо створити папку!", MsgBoxStyle.Critical, "Delete Lines from TXT");
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        // О программе
+        private void ПроПрограмуToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(Lang, "English", false) == 0)
+                Interaction.MsgBox("Delete Lines from TXT" + "\r\n" + "Version 1.0" + "\r\n\r\n" + "Author: Ivan Petrenko, SymeTro" + "\r\n" + "Ukraine, Khmelnytsky, 2022", MsgBoxStyle.Information, "About the program");
+            if (Operators.CompareString(Lang, "Русский", false) == 0)
+                Interaction.MsgBox("Delete Lines from TXT" + "\r\n" + "Версия 1.0" + "\r\n\r\n" + "Автор: Иван Петренко, SymeTro" + "\r\n" + "Украина, г.Хмельницкий, 2022 год", MsgBoxStyle.Information, "О программе");
+            if (Operators.CompareString(Lang, "Українська", false) == 0)
+                Interaction.MsgBox("Delete Lines from TXT" + "\r\n" + "Версія 1.0" + "\r\n\r\n" + "Автор: Іван Петренко, SymeTro" + "\r\n" + "Україна, м.Хмельницький, 2022 рік", MsgBoxStyle.Information, "Про програму");
+        }
+
+        // Чекбоксы Изменение
+        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+        {
+            Button_Start();
+        }
+
+        private void CheckBox2_CheckedChanged(object sender, EventArgs e)
+        {
+            Button_Start();
+        }
+
+        private void CheckBox3_CheckedChanged(object sender, EventArgs e)
+        {
+            Button_Start();
+        }
+
+        private void CheckBox5_CheckedChanged(object sender, EventArgs e)
+        {
+            Button_Start();
+        }
+
+        private void CheckBox4_CheckedChanged(object sender, EventArgs e)
+        {
+            Button_Start();
+        }
+        public void Button_Start()
+        {
+            // START is enabled once a file or a folder is set and at least one option is checked.
+            if (Operators.CompareString(TextBox1.Text, null, false) != 0 | Operators.CompareString(TextBox2.Text, null, false) != 0)
+                if (CheckBox1.Checked | CheckBox2.Checked | CheckBox3.Checked | CheckBox4.Checked | CheckBox5.Checked)
+                    Button3.Enabled = true;
+            // Taken together, the three alternatives mean "not both paths set". START is disabled
+            // only when, in addition, no option is checked.
+            if (Operators.CompareString(TextBox1.Text, null, false) == 0 & Operators.CompareString(TextBox2.Text, null, false) == 0 | Operators.CompareString(TextBox1.Text, null, false) == 0 & Operators.CompareString(TextBox2.Text, null, false) != 0 | Operators.CompareString(TextBox1.Text, null, false) != 0 & Operators.CompareString(TextBox2.Text, null, false) == 0)
+                if (CheckBox1.Checked == false & CheckBox2.Checked == false & CheckBox3.Checked == false & CheckBox4.Checked == false & CheckBox5.Checked == false)
+                    Button3.Enabled = false;
+        }
+
+        // Перейти на сайт
+        private void PictureBox1_Click_1(object sender, EventArgs e)
+        {
+            Start("www.toolmaker.example");
+        }
+
+        // Копировать выбранную строку
+        private void ListBox1_Click(object sender, EventArgs e)
+        {
+            // All selected items are joined, each followed by CRLF. Nothing is copied when the
+            // selection is empty, because SetText rejects an empty string.
+            string temp = "";
+            var loopTo = ListBox1.SelectedItems.GetEnumerator();
+            while (loopTo.MoveNext())
+            {
+                object i = loopTo.Current;
+                temp = temp + Conversions.ToString(i) + "\r\n";
+            }
+            if (temp != "")
+                Clipboard.SetText(temp);
+        }
+
+        // Язык программы
+        public void Мова()
+        {
+            // Each branch also checks its own menu item. This keeps the menu in line with a
+            // language loaded from Language.ini.
+            if (Operators.CompareString(Lang, "English", false) == 0)
+            {
+                EnglishToolStripMenuItem.Checked = true;
+                Label1.Text = "File";
+                Label2.Text = "Folder";
+                Label3.Text = "Contents of the selected file";
+                Label4.Text = "List files in a folder";
+                // The count in this label is built from the current folder list, so switching
+                // language keeps the number shown.
+                Label5.Text = "(Total files: " + Conversions.ToString(ListBox2.Items.Count) + " pieces)";
+                Label6.Text = "Please wait ...";
+                CheckBox1.Text = "Delete text from start to";
+                CheckBox2.Text = "Delete";
+                CheckBox3.Text = "Delete";
+                CheckBox4.Text = "Delete";
+                CheckBox5.Text = "Delete text until the end of";
+                НалаштуванняToolStripMenuItem.Text = "Settings";
+                МоваToolStripMenuItem.Text = "Language";
+                ПроПрограмуToolStripMenuItem.Text = "About the program";
+                Button1.Text = "Select a file";
+                Button2.Text = "Select a folder";
+                Button3.Text = "START";
+                Button4.Text = "Save search criteria";
+                ToolTip1.SetToolTip(Button1, "Processing the selected file");
+                ToolTip1.SetToolTip(Button2, "Processing the selected folder");
+                ToolTip1.SetToolTip(Button3, "Run processing");
+                ToolTip1.SetToolTip(PictureBox1, "www.toolmaker.example");
+                ToolTip1.SetToolTip(ListBox1, "Copies the selected line to the clipboard");
+                ToolTip1.SetToolTip(Button4, "Overwrite search criteria with new ones");
+            }
+            else if (Operators.CompareString(Lang, "Русский", false) == 0)
+            {
+                РусскийToolStripMenuItem.Checked = true;
+                Label1.Text = "Файл";
+                Label2.Text = "Папка";
+                Label3.Text = "Содержимое выбранного файла";
+                Label4.Text = "Список файлов в папке";
+                Label5.Text = "(Всего файлов: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
+                CheckBox1.Text = "Удалять текст от начала до";
+                CheckBox2.Text = "Удалять";
+                CheckBox3.Text = "Удалять";
+                CheckBox4.Text = "Удалять";
+                CheckBox5.Text = "Удалять текст до конца от";
+                Label6.Text = "Подождите...";
+                НалаштуванняToolStripMenuItem.Text = "Настройки";
+                МоваToolStripMenuItem.Text = "Язык";
+                ПроПрограмуToolStripMenuItem.Text = "О программе";
+                Button1.Text = "Вибрать файл";
+                Button2.Text = "Вибрать папку";
+                Button3.Text = "СТАРТ";
+                Button4.Text = "Сохранить критерии поиска";
+                ToolTip1.SetToolTip(Button1, "Обработка выбранного файла");
+                ToolTip1.SetToolTip(Button2, "Обработка вибранной папки");
+                ToolTip1.SetToolTip(Button3, "Запустить обработку");
+                ToolTip1.SetToolTip(PictureBox1, "www.toolmaker.example");
+                ToolTip1.SetToolTip(ListBox1, "Копирует в буфер обмена выбранную строку");
+                ToolTip1.SetToolTip(Button4, "Перезаписать критерии поиска на новые");
+            }
+            else if (Operators.CompareString(Lang, "Українська", false) == 0)
+            {
+                УкраїнськаToolStripMenuItem.Checked = true;
+                Label1.Text = "Файл";
+                Label2.Text = "Папка";
+                Label3.Text = "Вміст вибраного файла";
+                Label4.Text = "Список файлів у папці";
+                Label5.Text = "(Всього файлів: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
+                Label6.Text = "Зачекайте...";
+                CheckBox1.Text = "Видаляти текст від початку до";
+                CheckBox2.Text = "Видаляти";
+                CheckBox3.Text = "Видаляти";
+                CheckBox4.Text = "Видаляти";
+                CheckBox5.Text = "Видаляти текст до кінця від";
+                НалаштуванняToolStripMenuItem.Text = "Налаштування";
+                МоваToolStripMenuItem.Text = "Мова";
+                ПроПрограмуToolStripMenuItem.Text = "Про програму";
+                Button1.Text = "Вибрати файл";
+                Button2.Text = "Вибрати папку";
+                Button3.Text = "СТАРТ";
+                Button4.Text = "Зберегти критерії пошуку";
+                ToolTip1.SetToolTip(Button1, "Обробка вибраного файла");
+                ToolTip1.SetToolTip(Button2, "Обробка вибраної папки");
+                ToolTip1.SetToolTip(Button3, "Запустити обробку");
+                ToolTip1.SetToolTip(PictureBox1, "www.toolmaker.example");
+                ToolTip1.SetToolTip(ListBox1, "Копіює в буфер обміну вибраний рядок");
+                ToolTip1.SetToolTip(Button4, "Перезаписати критерії пошуку на нові");
+            }
+        }
+        private void EnglishToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The menu items do not exclude each other on their own, so the other two are
+            // unchecked here by hand.
+            РусскийToolStripMenuItem.Checked = false;
+            УкраїнськаToolStripMenuItem.Checked = false;
+            EnglishToolStripMenuItem.Checked = true;
+            Lang = "English";
+            Мова();
+            // The choice is saved right away so that the next start opens in this language.
+            File.WriteAllText("Language.ini", "English", Encoding.Default);
+        }
+        private void РусскийToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            EnglishToolStripMenuItem.Checked = false;
+            УкраїнськаToolStripMenuItem.Checked = false;
+            РусскийToolStripMenuItem.Checked = true;
+            Lang = "Русский";
+            Мова();
+            File.WriteAllText("Language.ini", "Русский", Encoding.Default);
+        }
+        private void УкраїнськаToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            EnglishToolStripMenuItem.Checked = false;
+            РусскийToolStripMenuItem.Checked = false;
+            УкраїнськаToolStripMenuItem.Checked = true;
+            Lang = "Українська";
+            Мова();
+            File.WriteAllText("Language.ini", "Українська", Encoding.Default);
+        }
+        private void ListBox2_Click(object sender, EventArgs e)
+        {
+            Текст_файла();
+        }
+
+        /// <summary>
+        /// Both Click and SelectedIndexChanged call Текст_файла. Selection by keyboard and a click
+        /// on the already selected item both refresh the view.
+        /// </summary>
+        private void ListBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Текст_файла();
+        }
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(Lang, "English", false) == 0)
+            {
+                // The saved criteria are overwritten only after the user answers Yes; No leaves
+                // Search.ini unchanged.
+                switch (Interaction.MsgBox("Search criteria will be changed!" + "\r\n" + "Are you sure?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Delete Lines from TXT"))
+                {
+                    case MsgBoxResult.Yes:
+                        {
+                            Зберегти_критерії();
+                            break;
+                        }
+
+                    case MsgBoxResult.No:
+                        {
+                            break;
+                        }
+                }
+            }
+            else if (Operators.CompareString(Lang, "Русский", false) == 0)
+            {
+                switch (Interaction.MsgBox("Критерии поиска будут изменены!" + "\r\n" + "Вы уверены?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Delete Lines from TXT"))
+                {
+                    case MsgBoxResult.Yes:
+                        {
+                            Зберегти_критерії();
+                            break;
+                        }
+
+                    case MsgBoxResult.No:
+                        {
+                            break;
+                        }
+                }
+            }
+            else if (Operators.CompareString(Lang, "Українська", false) == 0)
+            {
+                switch (Interaction.MsgBox("Критерії пошуку будуть змінені!" + "\r\n" + "Ви впевнені?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Delete Lines from TXT"))
+                {
+                    case MsgBoxResult.Yes:
+                        {
+                            Зберегти_критерії();
+                            break;
+                        }
+
+                    case MsgBoxResult.No:
+                        {
+                            break;
+                        }
+                }
+            }
+        }
+        public void Зберегти_критерії()
+        {
+            // The lines are joined with "\r", which File.ReadAllLines also accepts as a line
+            // break. The order must match the item indexes that Form1_Load selects for each
+            // ComboBox.
+            File.WriteAllText("Search.ini", ComboBox1.Text + "\r" + ComboBox2.Text + "\r" + ComboBox3.Text + "\r" + ComboBox4.Text + "\r" + ComboBox5.Text, Encoding.Default);
+        }
+    }
+}
