@@ -114,6 +114,30 @@ namespace Delete_Lines_from_TXT
                 ProjectData.ClearProjectError();
             }
         }
+        // Кнопка - выбрать файл
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // A cancelled dialog changes nothing.
+                if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
+                var lines = File.ReadAllLines(OpenFileDialog1.FileName, Encoding.Default);
+                PATH_FILE = OpenFileDialog1.FileName;
+                TextBox1.Text = PATH_FILE;
+                ListBox1.Items.Clear();
+                ListBox1.Items.AddRange(lines);
+                // Clearing the folder box switches the form to file mode.
+                TextBox2.Text = null;
+                тип_роботи = "Файл";
+                Button_Start();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+        }
         // Кнопка - выбрать папку
         private void Button2_Click(object sender, EventArgs e)
         {
@@ -490,7 +514,12 @@ namespace Delete_Lines_from_TXT
         // Перейти на сайт
         private void PictureBox1_Click_1(object sender, EventArgs e)
         {
-            Start("www.toolmaker.example");
+            // Mono does not hand a bare address to the desktop's opener, so xdg-open is named
+            // there.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Start("xdg-open", "www.toolmaker.example");
+            else
+                Start("www.toolmaker.example");
         }
 
         // Копировать выбранную строку
@@ -643,6 +672,14 @@ namespace Delete_Lines_from_TXT
         private void ListBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
             Текст_файла();
+        }
+        // Содержимое файла, выбранного в списке папки
+        public void Текст_файла()
+        {
+            if (ListBox2.SelectedItem == null)
+                return;
+            ListBox1.Items.Clear();
+            ListBox1.Items.AddRange(File.ReadAllLines(FOLDER_PATH + @"\" + ListBox2.SelectedItem, Encoding.Default));
         }
         private void Button4_Click(object sender, EventArgs e)
         {
