@@ -60,12 +60,14 @@ namespace Delete_Lines_from_TXT
                 if (Operators.CompareString(Lang, "English", false) != 0 & Operators.CompareString(Lang, "Русский", false) != 0 & Operators.CompareString(Lang, "Українська", false) != 0)
                 {
                     EnglishToolStripMenuItem.Checked = true;
+                    Lang = "English";
                     File.WriteAllText("Language.ini", "English", Encoding.Default);
                 }
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
+                Lang = "English";
                 Interaction.MsgBox("File 'Language.ini' not found!" + "\r" + "The default language will be 'English'", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 try
                 {
@@ -76,9 +78,8 @@ namespace Delete_Lines_from_TXT
                 }
                 catch (Exception ex2)
                 {
-                    // If the file cannot be created, the menu is the only way to pick a language.
-                    // Lang stays unset until the user does so, and the message branches that check
-                    // Lang show nothing.
+                    // If the file cannot be created, the menu is the only way to keep a language
+                    // for the next start. Lang is already "English" for this session.
                     ProjectData.SetProjectError(ex2);
                     Interaction.MsgBox("Unable to create file 'Language.ini'!" + "\r" + "Select the desired language manually in the program settings.", MsgBoxStyle.Critical, "Delete Lines from TXT");
                     ProjectData.ClearProjectError();
@@ -341,6 +342,7 @@ namespace Delete_Lines_from_TXT
             {
                 // All results go into a "Processed" subfolder and keep the original file names.
                 // Files with those names are overwritten, and the source files are never written.
+                файлів_оброблено = 0;
                 Directory.CreateDirectory(FOLDER_PATH + @"\Processed");
                 // The list comes from the folder listing made when the folder was chosen. Files
                 // added later are not seen, and files removed later are skipped by the Exists
@@ -433,7 +435,8 @@ namespace Delete_Lines_from_TXT
                     Interaction.MsgBox("Файлы сохранены (" + Conversions.ToString(файлів_оброблено) + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
                 if (Operators.CompareString(Lang, "Українська", false) == 0)
                     Interaction.MsgBox("Файли збережено (" + Conversions.ToString(файлів_оброблено) + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
-                // The counter is reset only after a complete run; the catch paths do not reset it.
+                // The counter is also reset at the start of each run, so a run that failed
+                // midway does not add to the next count.
                 файлів_оброблено = 0;
             }
             catch (IOException ex)
@@ -736,10 +739,10 @@ namespace Delete_Lines_from_TXT
         }
         public void Зберегти_критерії()
         {
-            // The lines are joined with "\r", which File.ReadAllLines also accepts as a line
-            // break. The order must match the item indexes that Form1_Load selects for each
-            // ComboBox.
-            File.WriteAllText("Search.ini", ComboBox1.Text + "\r" + ComboBox2.Text + "\r" + ComboBox3.Text + "\r" + ComboBox4.Text + "\r" + ComboBox5.Text, Encoding.Default);
+            // Each line ends with "\r", which File.ReadAllLines also accepts as a line break, so
+            // an empty last pattern still reads back as a fifth line. The order must match the
+            // item indexes that Form1_Load selects for each ComboBox.
+            File.WriteAllText("Search.ini", ComboBox1.Text + "\r" + ComboBox2.Text + "\r" + ComboBox3.Text + "\r" + ComboBox4.Text + "\r" + ComboBox5.Text + "\r", Encoding.Default);
         }
     }
 }

@@ -104,9 +104,13 @@ namespace Delete_Lines_from_TXT.Tests
         {
             var form = ui.Open();
             form.ComboBox3.Text = "changed";
+            form.ComboBox5.Text = "";
             ui.Answer("Yes");
             form.Button4.PerformClick();
-            Assert.Equal(new[] { form.ComboBox1.Text, form.ComboBox2.Text, "changed", form.ComboBox4.Text, form.ComboBox5.Text }, File.ReadAllLines("Search.ini"));
+            var saved = new[] { form.ComboBox1.Text, form.ComboBox2.Text, "changed", form.ComboBox4.Text, "" };
+            Assert.Equal(saved, File.ReadAllLines("Search.ini"));
+            form = ui.Open();
+            Assert.Equal(saved, new[] { form.ComboBox1.Text, form.ComboBox2.Text, form.ComboBox3.Text, form.ComboBox4.Text, form.ComboBox5.Text });
         });
 
         [Fact]

@@ -71,9 +71,13 @@ namespace Delete_Lines_from_TXT.Tests
             Ui.Run(ui =>
             {
                 File.Delete("Language.ini");
-                ui.Open();
+                var form = ui.Open();
                 Assert.StartsWith("File 'Language.ini' not found!", Assert.Single(ui.Messages));
                 Assert.Equal("English", File.ReadAllText("Language.ini"));
+                form.ComboBox3.Text = "changed";
+                ui.Answer("Yes");
+                form.Button4.PerformClick();
+                Assert.Equal("changed", File.ReadAllLines("Search.ini")[2]);
             });
             Ui.Run(ui =>
             {
