@@ -1,16 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using static System.Diagnostics.Process;
-using Clipboard = System.Windows.Forms.Clipboard;
-using Encoding = System.Text.Encoding;
 
 namespace Delete_Lines_from_TXT
 {
@@ -23,7 +19,7 @@ namespace Delete_Lines_from_TXT
         private string Lang;
         private string файл;
         private int кількість_файлів;
-        public Form1() : base()
+        public Form1()
         {
             // Load is hooked before InitializeComponent so that the handler is in place when the
             // form is shown.
@@ -95,15 +91,15 @@ namespace Delete_Lines_from_TXT
                 // line by position (0–4). A file with fewer than five lines throws here, and the
                 // catch below handles it.
                 ComboBox1.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
-                ComboBox1.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox1.Items[0]);
+                ComboBox1.SelectedItem = ComboBox1.Items[0];
                 ComboBox2.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
-                ComboBox2.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox2.Items[1]);
+                ComboBox2.SelectedItem = ComboBox2.Items[1];
                 ComboBox3.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
-                ComboBox3.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox3.Items[2]);
+                ComboBox3.SelectedItem = ComboBox3.Items[2];
                 ComboBox4.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
-                ComboBox4.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox4.Items[3]);
+                ComboBox4.SelectedItem = ComboBox4.Items[3];
                 ComboBox5.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
-                ComboBox5.SelectedItem = RuntimeHelpers.GetObjectValue(ComboBox5.Items[4]);
+                ComboBox5.SelectedItem = ComboBox5.Items[4];
             }
             catch (Exception ex3)
             {
@@ -311,7 +307,6 @@ namespace Delete_Lines_from_TXT
             catch (IOException ex)
             {
                 ProjectData.SetProjectError(ex);
-                IOException ex2 = ex;
                 if (Operators.CompareString(Lang, "English", false) == 0)
                     Interaction.MsgBox("File Not found!", MsgBoxStyle.Critical, "Delete Lines from TXT");
                 if (Operators.CompareString(Lang, "Русский", false) == 0)
@@ -322,17 +317,14 @@ namespace Delete_Lines_from_TXT
             }
             catch (Exception ex3)
             {
-                {
-                    ProjectData.SetProjectError(ex3);
-                    Exception ex4 = ex3;
-                    if (Operators.CompareString(Lang, "English", false) == 0)
-                        Interaction.MsgBox("Unable To save file!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
-                    if (Operators.CompareString(Lang, "Русский", false) == 0)
-                        Interaction.MsgBox("Невозможно записать файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
-                    if (Operators.CompareString(Lang, "Українська", false) == 0)
-                        Interaction.MsgBox("Неможливо записати файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
-                    ProjectData.ClearProjectError();
-                }
+                ProjectData.SetProjectError(ex3);
+                if (Operators.CompareString(Lang, "English", false) == 0)
+                    Interaction.MsgBox("Unable To save file!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
+                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                    Interaction.MsgBox("Невозможно записать файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
+                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                    Interaction.MsgBox("Неможливо записати файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
+                ProjectData.ClearProjectError();
             }
         }
         // Обработка файлов в папке
@@ -350,17 +342,17 @@ namespace Delete_Lines_from_TXT
                 int loopTo = ListBox2.Items.Count - 1;
                 for (int i = 0; i <= loopTo; i += 1)
                 {
-                    if (File.Exists(Conversions.ToString(FOLDER_PATH + @"\") + ListBox2.Items[i]))
+                    if (File.Exists(FOLDER_PATH + @"\" + ListBox2.Items[i]))
                     {
                         // The current index is stored for the IOException message.
                         // кількість_файлів equals the index, which is the count of files handled
                         // before the failing one.
                         файл = Conversions.ToString(i);
                         кількість_файлів = i;
-                        var STR = File.ReadAllLines(Conversions.ToString(FOLDER_PATH + @"\") + ListBox2.Items[i], Encoding.Default).ToList();
+                        var STR = File.ReadAllLines(FOLDER_PATH + @"\" + ListBox2.Items[i], Encoding.Default).ToList();
                         // PATH_FILE is reused here as the output path. After a folder run, it no
                         // longer holds the file chosen in single-file mode.
-                        PATH_FILE = Conversions.ToString(FOLDER_PATH + @"\Processed\") + ListBox2.Items[i];
+                        PATH_FILE = FOLDER_PATH + @"\Processed\" + ListBox2.Items[i];
                         // ----- Удаление совпадающих строк -----
                         if (CheckBox2.Checked == true)
                         {
@@ -442,7 +434,6 @@ namespace Delete_Lines_from_TXT
             catch (IOException ex)
             {
                 ProjectData.SetProjectError(ex);
-                IOException ex2 = ex;
                 if (Operators.CompareString(Lang, "English", false) == 0)
                     Interaction.MsgBox("Processed " + Conversions.ToString(кількість_файлів) + " files." + "\r" + "File  '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' not found!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 if (Operators.CompareString(Lang, "Русский", false) == 0)
@@ -454,7 +445,6 @@ namespace Delete_Lines_from_TXT
             catch (Exception ex3)
             {
                 ProjectData.SetProjectError(ex3);
-                Exception ex4 = ex3;
                 if (Operators.CompareString(Lang, "English", false) == 0)
                     Interaction.MsgBox("Unable to create folder!", MsgBoxStyle.Critical, "Delete Lines from TXT");
                 if (Operators.CompareString(Lang, "Русский", false) == 0)
@@ -530,15 +520,11 @@ namespace Delete_Lines_from_TXT
         {
             // All selected items are joined, each followed by CRLF. Nothing is copied when the
             // selection is empty, because SetText rejects an empty string.
-            string temp = "";
-            var loopTo = ListBox1.SelectedItems.GetEnumerator();
-            while (loopTo.MoveNext())
-            {
-                object i = loopTo.Current;
-                temp = temp + Conversions.ToString(i) + "\r\n";
-            }
-            if (temp != "")
-                Clipboard.SetText(temp);
+            string text = "";
+            foreach (object item in ListBox1.SelectedItems)
+                text = text + Conversions.ToString(item) + "\r\n";
+            if (text != "")
+                Clipboard.SetText(text);
         }
 
         // Язык программы
