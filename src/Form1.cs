@@ -211,11 +211,11 @@ namespace Delete_Lines_from_TXT
             {
                 var STR = File.ReadAllLines(PATH_FILE, Encoding.Default).ToList();
                 // ----- Удаление совпадающих строк -----
-                if (CheckBox2.Checked == true)
+                if (CheckBox2.Checked)
                 {
                     // Walk backwards so that RemoveAt only shifts lines that have already been
                     // checked. A forward loop would skip the line right after each removed one.
-                    for (int i = STR.Count - 1, loopTo = 0; i >= loopTo; i -= 1)
+                    for (int i = STR.Count - 1; i >= 0; i -= 1)
                     {
                         // The ComboBox text is used as a regular expression, not as a literal
                         // string. An empty pattern matches every line, so every line would be
@@ -226,29 +226,29 @@ namespace Delete_Lines_from_TXT
                     }
                 }
                 // ----- Удаление совпадающих строк -----
-                if (CheckBox3.Checked == true)
+                if (CheckBox3.Checked)
                 {
-                    for (int i = STR.Count - 1, loopTo1 = 0; i >= loopTo1; i -= 1)
+                    for (int i = STR.Count - 1; i >= 0; i -= 1)
                     {
                         if (Regex.IsMatch(STR[i], ComboBox3.Text))
                             STR.RemoveAt(i);
                     }
                 }
                 // ----- Удаление совпадающих строк -----
-                if (CheckBox4.Checked == true)
+                if (CheckBox4.Checked)
                 {
-                    for (int i = STR.Count - 1, loopTo2 = 0; i >= loopTo2; i -= 1)
+                    for (int i = STR.Count - 1; i >= 0; i -= 1)
                     {
                         if (Regex.IsMatch(STR[i], ComboBox4.Text))
                             STR.RemoveAt(i);
                     }
                 }
                 // ----- Удаление текста до его конца -----
-                if (CheckBox5.Checked == true)
+                if (CheckBox5.Checked)
                 {
                     // This runs after the three line filters, so indexes refer to the list that is
                     // already filtered.
-                    for (int i = STR.Count - 1, loopTo3 = 0; i >= loopTo3; i -= 1)
+                    for (int i = STR.Count - 1; i >= 0; i -= 1)
                     {
                         if (Regex.IsMatch(STR[i], ComboBox5.Text))
                         {
@@ -257,28 +257,24 @@ namespace Delete_Lines_from_TXT
                             // valid indexes. Any earlier match cuts again, so the earliest match
                             // decides where the text ends. For example, with 10 lines and matches
                             // at 6 and 2, lines 0–1 are kept.
-                            for (int i2 = STR.Count - 1, loopTo4 = i; i2 >= loopTo4; i2 -= 1)
+                            for (int i2 = STR.Count - 1; i2 >= i; i2 -= 1)
                                 STR.RemoveAt(i2);
                         }
                     }
                 }
                 // ----- Удаление текста от начала до -----
-                if (CheckBox1.Checked == true)
+                if (CheckBox1.Checked)
                 {
                     // Scan forward and stop at the first match only. This step runs last, so
                     // "first" means first among the lines left after all other steps.
-                    for (int i = 0, loopTo5 = STR.Count - 1; i <= loopTo5; i += 1)
+                    for (int i = 0, last = STR.Count - 1; i <= last; i += 1)
                     {
                         if (Regex.IsMatch(STR[i], ComboBox1.Text))
                         {
                             // This removes the matching line and every line above it. A match at
                             // index 3 removes 4 lines, and the old line 4 becomes line 0.
-                            for (int i2 = i, loopTo6 = 0; i2 >= loopTo6; i2 -= 1)
-                            {
+                            for (int i2 = i; i2 >= 0; i2 -= 1)
                                 STR.RemoveAt(i2);
-                                if (i2 == 0)
-                                    break;
-                            }
                             // Only one cut is made, and the loop bound was fixed before any
                             // removal. Without this break, the scan would read past the shrunken
                             // list.
@@ -339,8 +335,8 @@ namespace Delete_Lines_from_TXT
                 // The list comes from the folder listing made when the folder was chosen. Files
                 // added later are not seen, and files removed later are skipped by the Exists
                 // check.
-                int loopTo = ListBox2.Items.Count - 1;
-                for (int i = 0; i <= loopTo; i += 1)
+                int lastFile = ListBox2.Items.Count - 1;
+                for (int i = 0; i <= lastFile; i += 1)
                 {
                     if (File.Exists(FOLDER_PATH + @"\" + ListBox2.Items[i]))
                     {
@@ -354,60 +350,56 @@ namespace Delete_Lines_from_TXT
                         // longer holds the file chosen in single-file mode.
                         PATH_FILE = FOLDER_PATH + @"\Processed\" + ListBox2.Items[i];
                         // ----- Удаление совпадающих строк -----
-                        if (CheckBox2.Checked == true)
+                        if (CheckBox2.Checked)
                         {
-                            for (int j = STR.Count - 1, loopTo1 = 0; j >= loopTo1; j -= 1)
+                            for (int j = STR.Count - 1; j >= 0; j -= 1)
                             {
                                 if (Regex.IsMatch(STR[j], ComboBox2.Text))
                                     STR.RemoveAt(j);
                             }
                         }
                         // ----- Удаление совпадающих строк -----
-                        if (CheckBox3.Checked == true)
+                        if (CheckBox3.Checked)
                         {
-                            for (int j = STR.Count - 1, loopTo2 = 0; j >= loopTo2; j -= 1)
+                            for (int j = STR.Count - 1; j >= 0; j -= 1)
                             {
                                 if (Regex.IsMatch(STR[j], ComboBox3.Text))
                                     STR.RemoveAt(j);
                             }
                         }
                         // ----- Удаление совпадающих строк -----
-                        if (CheckBox4.Checked == true)
+                        if (CheckBox4.Checked)
                         {
-                            for (int j = STR.Count - 1, loopTo3 = 0; j >= loopTo3; j -= 1)
+                            for (int j = STR.Count - 1; j >= 0; j -= 1)
                             {
                                 if (Regex.IsMatch(STR[j], ComboBox4.Text))
                                     STR.RemoveAt(j);
                             }
                         }
                         // ----- Удаление текста до его конца -----
-                        if (CheckBox5.Checked == true)
+                        if (CheckBox5.Checked)
                         {
                             // This is the same cut-to-end logic as in single-file mode. Keep the
                             // order of steps the same in both methods so that a file gives the
                             // same result either way.
-                            for (int j = STR.Count - 1, loopTo4 = 0; j >= loopTo4; j -= 1)
+                            for (int j = STR.Count - 1; j >= 0; j -= 1)
                             {
                                 if (Regex.IsMatch(STR[j], ComboBox5.Text))
                                 {
-                                    for (int i2 = STR.Count - 1, loopTo5 = j; i2 >= loopTo5; i2 -= 1)
+                                    for (int i2 = STR.Count - 1; i2 >= j; i2 -= 1)
                                         STR.RemoveAt(i2);
                                 }
                             }
                         }
                         // ----- Удаление текста от начала до -----
-                        if (CheckBox1.Checked == true)
+                        if (CheckBox1.Checked)
                         {
-                            for (int j = 0, loopTo6 = STR.Count - 1; j <= loopTo6; j += 1)
+                            for (int j = 0, last = STR.Count - 1; j <= last; j += 1)
                             {
                                 if (Regex.IsMatch(STR[j], ComboBox1.Text))
                                 {
-                                    for (int i2 = j, loopTo7 = 0; i2 >= loopTo7; i2 -= 1)
-                                    {
+                                    for (int i2 = j; i2 >= 0; i2 -= 1)
                                         STR.RemoveAt(i2);
-                                        if (i2 == 0)
-                                            break;
-                                    }
                                     break;
                                 }
                             }
@@ -500,7 +492,7 @@ namespace Delete_Lines_from_TXT
             // Taken together, the three alternatives mean "not both paths set". START is disabled
             // only when, in addition, no option is checked.
             if (Operators.CompareString(TextBox1.Text, null, false) == 0 & Operators.CompareString(TextBox2.Text, null, false) == 0 | Operators.CompareString(TextBox1.Text, null, false) == 0 & Operators.CompareString(TextBox2.Text, null, false) != 0 | Operators.CompareString(TextBox1.Text, null, false) != 0 & Operators.CompareString(TextBox2.Text, null, false) == 0)
-                if (CheckBox1.Checked == false & CheckBox2.Checked == false & CheckBox3.Checked == false & CheckBox4.Checked == false & CheckBox5.Checked == false)
+                if (!CheckBox1.Checked & !CheckBox2.Checked & !CheckBox3.Checked & !CheckBox4.Checked & !CheckBox5.Checked)
                     Button3.Enabled = false;
         }
 
