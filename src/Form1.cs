@@ -53,7 +53,7 @@ namespace Delete_Lines_from_TXT
                 Мова();
                 // A non-short-circuit & is used, so all three comparisons always run. The result
                 // equals "the value is none of the three".
-                if (Operators.CompareString(Lang, "English", false) != 0 & Operators.CompareString(Lang, "Русский", false) != 0 & Operators.CompareString(Lang, "Українська", false) != 0)
+                if (Lang != "English" & Lang != "Русский" & Lang != "Українська")
                 {
                     EnglishToolStripMenuItem.Checked = true;
                     Lang = "English";
@@ -168,14 +168,14 @@ namespace Delete_Lines_from_TXT
                 return;
             }
 
-            if (Operators.CompareString(Lang, "English", false) == 0)
+            if (Lang == "English")
                 Label5.Text = "(Total files: " + Conversions.ToString(ListBox2.Items.Count) + " pieces)";
-            if (Operators.CompareString(Lang, "Русский", false) == 0)
+            if (Lang == "Русский")
                 Label5.Text = "(Всего файлов: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
-            if (Operators.CompareString(Lang, "Українська", false) == 0)
+            if (Lang == "Українська")
                 Label5.Text = "(Всього файлів: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
             // This disables START when neither a file nor a folder is set.
-            if (Operators.CompareString(TextBox1.Text, null, false) == 0 & Operators.CompareString(TextBox2.Text, null, false) == 0)
+            if (TextBox1.Text == "" & TextBox2.Text == "")
                 Button3.Enabled = false;
         }
         // Кнопка Старт
@@ -184,22 +184,22 @@ namespace Delete_Lines_from_TXT
             // Two enabled options with the same pattern text are rejected. The comparison is
             // binary, so texts that differ only in case count as different. Unchecked options are
             // never compared.
-            if (Operators.CompareString(ComboBox1.Text, ComboBox2.Text, false) == 0 & CheckBox1.Checked & CheckBox2.Checked | Operators.CompareString(ComboBox1.Text, ComboBox3.Text, false) == 0 & CheckBox1.Checked & CheckBox3.Checked | Operators.CompareString(ComboBox1.Text, ComboBox4.Text, false) == 0 & CheckBox1.Checked & CheckBox4.Checked | Operators.CompareString(ComboBox1.Text, ComboBox5.Text, false) == 0 & CheckBox1.Checked & CheckBox5.Checked | Operators.CompareString(ComboBox2.Text, ComboBox3.Text, false) == 0 & CheckBox2.Checked & CheckBox3.Checked | Operators.CompareString(ComboBox2.Text, ComboBox4.Text, false) == 0 & CheckBox2.Checked & CheckBox4.Checked | Operators.CompareString(ComboBox2.Text, ComboBox5.Text, false) == 0 & CheckBox2.Checked & CheckBox5.Checked | Operators.CompareString(ComboBox3.Text, ComboBox4.Text, false) == 0 & CheckBox3.Checked & CheckBox4.Checked | Operators.CompareString(ComboBox3.Text, ComboBox5.Text, false) == 0 & CheckBox3.Checked & CheckBox5.Checked | Operators.CompareString(ComboBox4.Text, ComboBox5.Text, false) == 0 & CheckBox4.Checked & CheckBox5.Checked)
+            if (ComboBox1.Text == ComboBox2.Text & CheckBox1.Checked & CheckBox2.Checked | ComboBox1.Text == ComboBox3.Text & CheckBox1.Checked & CheckBox3.Checked | ComboBox1.Text == ComboBox4.Text & CheckBox1.Checked & CheckBox4.Checked | ComboBox1.Text == ComboBox5.Text & CheckBox1.Checked & CheckBox5.Checked | ComboBox2.Text == ComboBox3.Text & CheckBox2.Checked & CheckBox3.Checked | ComboBox2.Text == ComboBox4.Text & CheckBox2.Checked & CheckBox4.Checked | ComboBox2.Text == ComboBox5.Text & CheckBox2.Checked & CheckBox5.Checked | ComboBox3.Text == ComboBox4.Text & CheckBox3.Checked & CheckBox4.Checked | ComboBox3.Text == ComboBox5.Text & CheckBox3.Checked & CheckBox5.Checked | ComboBox4.Text == ComboBox5.Text & CheckBox4.Checked & CheckBox5.Checked)
             {
-                if (Operators.CompareString(Lang, "English", false) == 0)
+                if (Lang == "English")
                     Interaction.MsgBox("The same search criteria are not allowed!", MsgBoxStyle.Exclamation, "Delete Line from TXT");
-                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                if (Lang == "Русский")
                     Interaction.MsgBox("Не допускаются однаковые критерии поиска!", MsgBoxStyle.Exclamation, "Delete Line from TXT");
-                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                if (Lang == "Українська")
                     Interaction.MsgBox("Не допускаються однакові критерії пошуку!", MsgBoxStyle.Exclamation, "Delete Line from TXT");
             }
             else
             {
                 // тип_роботи is set by the file and folder buttons. If neither has run, nothing is
                 // processed.
-                if (Operators.CompareString(тип_роботи, "Файл", false) == 0)
+                if (тип_роботи == "Файл")
                     Один_файл();
-                if (Operators.CompareString(тип_роботи, "Папка", false) == 0)
+                if (тип_роботи == "Папка")
                     Папка();
             }
         }
@@ -293,32 +293,32 @@ namespace Delete_Lines_from_TXT
                 Application.DoEvents();
                 File.WriteAllLines(PATH_filfer + @"\" + NewName, STR, Encoding.Default);
                 Label6.Visible = false;
-                if (Operators.CompareString(Lang, "English", false) == 0)
+                if (Lang == "English")
                     Interaction.MsgBox("File saved", MsgBoxStyle.Information, "GPRS Delete From TXT");
-                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                if (Lang == "Русский")
                     Interaction.MsgBox("Файл сохранён", MsgBoxStyle.Information, "GPRS Delete From TXT");
-                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                if (Lang == "Українська")
                     Interaction.MsgBox("Файл збережено", MsgBoxStyle.Information, "GPRS Delete From TXT");
             }
             catch (IOException ex)
             {
                 ProjectData.SetProjectError(ex);
-                if (Operators.CompareString(Lang, "English", false) == 0)
+                if (Lang == "English")
                     Interaction.MsgBox("File Not found!", MsgBoxStyle.Critical, "Delete Lines from TXT");
-                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                if (Lang == "Русский")
                     Interaction.MsgBox("Файл не найден!", MsgBoxStyle.Critical, "Delete Lines from TXT");
-                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                if (Lang == "Українська")
                     Interaction.MsgBox("Файл не знайдено!", MsgBoxStyle.Critical, "Delete Lines from TXT");
                 ProjectData.ClearProjectError();
             }
             catch (Exception ex3)
             {
                 ProjectData.SetProjectError(ex3);
-                if (Operators.CompareString(Lang, "English", false) == 0)
+                if (Lang == "English")
                     Interaction.MsgBox("Unable To save file!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
-                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                if (Lang == "Русский")
                     Interaction.MsgBox("Невозможно записать файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
-                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                if (Lang == "Українська")
                     Interaction.MsgBox("Неможливо записати файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
                 ProjectData.ClearProjectError();
             }
@@ -413,11 +413,11 @@ namespace Delete_Lines_from_TXT
                     }
                 }
                 Label6.Visible = false;
-                if (Operators.CompareString(Lang, "English", false) == 0)
+                if (Lang == "English")
                     Interaction.MsgBox("Files saved (" + Conversions.ToString(файлів_оброблено) + " pieces)", MsgBoxStyle.Information, "Delete Lines from TXT");
-                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                if (Lang == "Русский")
                     Interaction.MsgBox("Файлы сохранены (" + Conversions.ToString(файлів_оброблено) + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
-                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                if (Lang == "Українська")
                     Interaction.MsgBox("Файли збережено (" + Conversions.ToString(файлів_оброблено) + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
                 // The counter is also reset at the start of each run, so a run that failed
                 // midway does not add to the next count.
@@ -426,22 +426,22 @@ namespace Delete_Lines_from_TXT
             catch (IOException ex)
             {
                 ProjectData.SetProjectError(ex);
-                if (Operators.CompareString(Lang, "English", false) == 0)
+                if (Lang == "English")
                     Interaction.MsgBox("Processed " + Conversions.ToString(кількість_файлів) + " files." + "\r" + "File  '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' not found!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
-                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                if (Lang == "Русский")
                     Interaction.MsgBox("Оброботано " + Conversions.ToString(кількість_файлів) + " файлов." + "\r" + "Файл  '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' не найден!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
-                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                if (Lang == "Українська")
                     Interaction.MsgBox("Оброблено " + Conversions.ToString(кількість_файлів) + " файлів." + "\r" + "Файл '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' не знайдено!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 ProjectData.ClearProjectError();
             }
             catch (Exception ex3)
             {
                 ProjectData.SetProjectError(ex3);
-                if (Operators.CompareString(Lang, "English", false) == 0)
+                if (Lang == "English")
                     Interaction.MsgBox("Unable to create folder!", MsgBoxStyle.Critical, "Delete Lines from TXT");
-                if (Operators.CompareString(Lang, "Русский", false) == 0)
+                if (Lang == "Русский")
                     Interaction.MsgBox("Невозможно создать папку!", MsgBoxStyle.Critical, "Delete Lines from TXT");
-                if (Operators.CompareString(Lang, "Українська", false) == 0)
+                if (Lang == "Українська")
                     Interaction.MsgBox("Неможливо створити папку!", MsgBoxStyle.Critical, "Delete Lines from TXT");
                 ProjectData.ClearProjectError();
             }
@@ -450,11 +450,11 @@ namespace Delete_Lines_from_TXT
         // О программе
         private void ПроПрограмуToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(Lang, "English", false) == 0)
+            if (Lang == "English")
                 Interaction.MsgBox("Delete Lines from TXT" + "\r\n" + "Version 1.0" + "\r\n\r\n" + "Author: Ivan Petrenko, SymeTro" + "\r\n" + "Ukraine, Khmelnytsky, 2022", MsgBoxStyle.Information, "About the program");
-            if (Operators.CompareString(Lang, "Русский", false) == 0)
+            if (Lang == "Русский")
                 Interaction.MsgBox("Delete Lines from TXT" + "\r\n" + "Версия 1.0" + "\r\n\r\n" + "Автор: Иван Петренко, SymeTro" + "\r\n" + "Украина, г.Хмельницкий, 2022 год", MsgBoxStyle.Information, "О программе");
-            if (Operators.CompareString(Lang, "Українська", false) == 0)
+            if (Lang == "Українська")
                 Interaction.MsgBox("Delete Lines from TXT" + "\r\n" + "Версія 1.0" + "\r\n\r\n" + "Автор: Іван Петренко, SymeTro" + "\r\n" + "Україна, м.Хмельницький, 2022 рік", MsgBoxStyle.Information, "Про програму");
         }
 
@@ -486,12 +486,12 @@ namespace Delete_Lines_from_TXT
         public void Button_Start()
         {
             // START is enabled once a file or a folder is set and at least one option is checked.
-            if (Operators.CompareString(TextBox1.Text, null, false) != 0 | Operators.CompareString(TextBox2.Text, null, false) != 0)
+            if (TextBox1.Text != "" | TextBox2.Text != "")
                 if (CheckBox1.Checked | CheckBox2.Checked | CheckBox3.Checked | CheckBox4.Checked | CheckBox5.Checked)
                     Button3.Enabled = true;
             // Taken together, the three alternatives mean "not both paths set". START is disabled
             // only when, in addition, no option is checked.
-            if (Operators.CompareString(TextBox1.Text, null, false) == 0 & Operators.CompareString(TextBox2.Text, null, false) == 0 | Operators.CompareString(TextBox1.Text, null, false) == 0 & Operators.CompareString(TextBox2.Text, null, false) != 0 | Operators.CompareString(TextBox1.Text, null, false) != 0 & Operators.CompareString(TextBox2.Text, null, false) == 0)
+            if (TextBox1.Text == "" & TextBox2.Text == "" | TextBox1.Text == "" & TextBox2.Text != "" | TextBox1.Text != "" & TextBox2.Text == "")
                 if (!CheckBox1.Checked & !CheckBox2.Checked & !CheckBox3.Checked & !CheckBox4.Checked & !CheckBox5.Checked)
                     Button3.Enabled = false;
         }
@@ -524,7 +524,7 @@ namespace Delete_Lines_from_TXT
         {
             // Each branch also checks its own menu item. This keeps the menu in line with a
             // language loaded from Language.ini.
-            if (Operators.CompareString(Lang, "English", false) == 0)
+            if (Lang == "English")
             {
                 EnglishToolStripMenuItem.Checked = true;
                 Label1.Text = "File";
@@ -554,7 +554,7 @@ namespace Delete_Lines_from_TXT
                 ToolTip1.SetToolTip(ListBox1, "Copies the selected line to the clipboard");
                 ToolTip1.SetToolTip(Button4, "Overwrite search criteria with new ones");
             }
-            else if (Operators.CompareString(Lang, "Русский", false) == 0)
+            else if (Lang == "Русский")
             {
                 РусскийToolStripMenuItem.Checked = true;
                 Label1.Text = "Файл";
@@ -582,7 +582,7 @@ namespace Delete_Lines_from_TXT
                 ToolTip1.SetToolTip(ListBox1, "Копирует в буфер обмена выбранную строку");
                 ToolTip1.SetToolTip(Button4, "Перезаписать критерии поиска на новые");
             }
-            else if (Operators.CompareString(Lang, "Українська", false) == 0)
+            else if (Lang == "Українська")
             {
                 УкраїнськаToolStripMenuItem.Checked = true;
                 Label1.Text = "Файл";
@@ -664,7 +664,7 @@ namespace Delete_Lines_from_TXT
         }
         private void Button4_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(Lang, "English", false) == 0)
+            if (Lang == "English")
             {
                 // The saved criteria are overwritten only after the user answers Yes; No leaves
                 // Search.ini unchanged.
@@ -682,7 +682,7 @@ namespace Delete_Lines_from_TXT
                         }
                 }
             }
-            else if (Operators.CompareString(Lang, "Русский", false) == 0)
+            else if (Lang == "Русский")
             {
                 switch (Interaction.MsgBox("Критерии поиска будут изменены!" + "\r\n" + "Вы уверены?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Delete Lines from TXT"))
                 {
@@ -698,7 +698,7 @@ namespace Delete_Lines_from_TXT
                         }
                 }
             }
-            else if (Operators.CompareString(Lang, "Українська", false) == 0)
+            else if (Lang == "Українська")
             {
                 switch (Interaction.MsgBox("Критерії пошуку будуть змінені!" + "\r\n" + "Ви впевнені?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Delete Lines from TXT"))
                 {
