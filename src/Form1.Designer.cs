@@ -903,7 +903,7 @@ namespace Delete_Lines_from_TXT
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler handler = PictureBox1_Click_1;
+                global::System.EventHandler handler = PictureBox1_Click;
                 var withEventsField = _PictureBox1;
                 if (withEventsField != null)
                 {

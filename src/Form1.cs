@@ -17,7 +17,7 @@ namespace Delete_Lines_from_TXT
         private string тип_роботи;  // Тип работы с файлами (файл или папка)
         private int файлів_оброблено = 0; // Всего файлов обработано
         private string Lang;
-        private string файл;
+        private int номер_файлу;
         private int кількість_файлів;
         public Form1()
         {
@@ -286,12 +286,12 @@ namespace Delete_Lines_from_TXT
                 // The output goes next to the source with "_" added to the name. For example,
                 // "log.txt" becomes "log_.txt", so the input file is left untouched.
                 string NewName = Path.GetFileNameWithoutExtension(PATH_FILE) + "_.txt";
-                string PATH_filfer = Path.GetDirectoryName(PATH_FILE);
+                string PATH_folder = Path.GetDirectoryName(PATH_FILE);
                 // DoEvents lets the "please wait" label paint before the write blocks the UI
                 // thread.
                 Label6.Visible = true;
                 Application.DoEvents();
-                File.WriteAllLines(PATH_filfer + @"\" + NewName, STR, Encoding.Default);
+                File.WriteAllLines(PATH_folder + @"\" + NewName, STR, Encoding.Default);
                 Label6.Visible = false;
                 if (Lang == "English")
                     Interaction.MsgBox("File saved", MsgBoxStyle.Information, "GPRS Delete From TXT");
@@ -343,7 +343,7 @@ namespace Delete_Lines_from_TXT
                         // The current index is stored for the IOException message.
                         // кількість_файлів equals the index, which is the count of files handled
                         // before the failing one.
-                        файл = Conversions.ToString(i);
+                        номер_файлу = i;
                         кількість_файлів = i;
                         var STR = File.ReadAllLines(FOLDER_PATH + @"\" + ListBox2.Items[i], Encoding.Default).ToList();
                         // PATH_FILE is reused here as the output path. After a folder run, it no
@@ -427,11 +427,11 @@ namespace Delete_Lines_from_TXT
             {
                 ProjectData.SetProjectError(ex);
                 if (Lang == "English")
-                    Interaction.MsgBox("Processed " + Conversions.ToString(кількість_файлів) + " files." + "\r" + "File  '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' not found!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                    Interaction.MsgBox("Processed " + Conversions.ToString(кількість_файлів) + " files." + "\r" + "File  '" + ListBox2.Items[номер_файлу] + "' not found!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 if (Lang == "Русский")
-                    Interaction.MsgBox("Оброботано " + Conversions.ToString(кількість_файлів) + " файлов." + "\r" + "Файл  '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' не найден!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                    Interaction.MsgBox("Оброботано " + Conversions.ToString(кількість_файлів) + " файлов." + "\r" + "Файл  '" + ListBox2.Items[номер_файлу] + "' не найден!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 if (Lang == "Українська")
-                    Interaction.MsgBox("Оброблено " + Conversions.ToString(кількість_файлів) + " файлів." + "\r" + "Файл '" + ListBox2.Items[Conversions.ToInteger(файл)] + "' не знайдено!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                    Interaction.MsgBox("Оброблено " + Conversions.ToString(кількість_файлів) + " файлів." + "\r" + "Файл '" + ListBox2.Items[номер_файлу] + "' не знайдено!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 ProjectData.ClearProjectError();
             }
             catch (Exception ex3)
@@ -497,7 +497,7 @@ namespace Delete_Lines_from_TXT
         }
 
         // Перейти на сайт
-        private void PictureBox1_Click_1(object sender, EventArgs e)
+        private void PictureBox1_Click(object sender, EventArgs e)
         {
             // Mono does not hand a bare address to the desktop's opener, so xdg-open is named
             // there.
