@@ -60,9 +60,8 @@ namespace Delete_Lines_from_TXT
                     File.WriteAllText("Language.ini", "English", Encoding.Default);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
                 Lang = "English";
                 Interaction.MsgBox("File 'Language.ini' not found!" + "\r" + "The default language will be 'English'", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 try
@@ -72,16 +71,12 @@ namespace Delete_Lines_from_TXT
                     File.Create("Language.ini").Dispose(); File.WriteAllText("Language.ini", "English", Encoding.Default);
                     EnglishToolStripMenuItem.Checked = true;
                 }
-                catch (Exception ex2)
+                catch (Exception)
                 {
                     // If the file cannot be created, the menu is the only way to keep a language
                     // for the next start. Lang is already "English" for this session.
-                    ProjectData.SetProjectError(ex2);
                     Interaction.MsgBox("Unable to create file 'Language.ini'!" + "\r" + "Select the desired language manually in the program settings.", MsgBoxStyle.Critical, "Delete Lines from TXT");
-                    ProjectData.ClearProjectError();
                 }
-
-                ProjectData.ClearProjectError();
             }
 
             // Search.ini
@@ -101,14 +96,12 @@ namespace Delete_Lines_from_TXT
                 ComboBox5.Items.AddRange(File.ReadAllLines("Search.ini", Encoding.Default));
                 ComboBox5.SelectedItem = ComboBox5.Items[4];
             }
-            catch (Exception ex3)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex3);
                 Interaction.MsgBox("File 'Search.ini' not found!" + "\r" + "An empty 'Search.ini' file will be created and edited manually.", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 // Dispose releases the handle that File.Create returns. Otherwise the file would
                 // stay locked for the later save.
                 File.Create("Search.ini").Dispose();
-                ProjectData.ClearProjectError();
             }
         }
         // Кнопка - выбрать файл
@@ -129,10 +122,8 @@ namespace Delete_Lines_from_TXT
                 тип_роботи = "Файл";
                 Button_Start();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
             }
         }
         // Кнопка - выбрать папку
@@ -159,12 +150,10 @@ namespace Delete_Lines_from_TXT
                 тип_роботи = "Папка";
                 Button_Start();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // When the folder step fails, the handler returns before the file count label is
                 // updated.
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
                 return;
             }
 
@@ -300,27 +289,23 @@ namespace Delete_Lines_from_TXT
                 if (Lang == "Українська")
                     Interaction.MsgBox("Файл збережено", MsgBoxStyle.Information, "GPRS Delete From TXT");
             }
-            catch (IOException ex)
+            catch (IOException)
             {
-                ProjectData.SetProjectError(ex);
                 if (Lang == "English")
                     Interaction.MsgBox("File Not found!", MsgBoxStyle.Critical, "Delete Lines from TXT");
                 if (Lang == "Русский")
                     Interaction.MsgBox("Файл не найден!", MsgBoxStyle.Critical, "Delete Lines from TXT");
                 if (Lang == "Українська")
                     Interaction.MsgBox("Файл не знайдено!", MsgBoxStyle.Critical, "Delete Lines from TXT");
-                ProjectData.ClearProjectError();
             }
-            catch (Exception ex3)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex3);
                 if (Lang == "English")
                     Interaction.MsgBox("Unable To save file!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
                 if (Lang == "Русский")
                     Interaction.MsgBox("Невозможно записать файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
                 if (Lang == "Українська")
                     Interaction.MsgBox("Неможливо записати файл!", MsgBoxStyle.Critical, "GPRS Delete From TXT");
-                ProjectData.ClearProjectError();
             }
         }
         // Обработка файлов в папке
@@ -423,27 +408,23 @@ namespace Delete_Lines_from_TXT
                 // midway does not add to the next count.
                 файлів_оброблено = 0;
             }
-            catch (IOException ex)
+            catch (IOException)
             {
-                ProjectData.SetProjectError(ex);
                 if (Lang == "English")
                     Interaction.MsgBox("Processed " + Conversions.ToString(кількість_файлів) + " files." + "\r" + "File  '" + ListBox2.Items[номер_файлу] + "' not found!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 if (Lang == "Русский")
                     Interaction.MsgBox("Оброботано " + Conversions.ToString(кількість_файлів) + " файлов." + "\r" + "Файл  '" + ListBox2.Items[номер_файлу] + "' не найден!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 if (Lang == "Українська")
                     Interaction.MsgBox("Оброблено " + Conversions.ToString(кількість_файлів) + " файлів." + "\r" + "Файл '" + ListBox2.Items[номер_файлу] + "' не знайдено!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
-                ProjectData.ClearProjectError();
             }
-            catch (Exception ex3)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex3);
                 if (Lang == "English")
                     Interaction.MsgBox("Unable to create folder!", MsgBoxStyle.Critical, "Delete Lines from TXT");
                 if (Lang == "Русский")
                     Interaction.MsgBox("Невозможно создать папку!", MsgBoxStyle.Critical, "Delete Lines from TXT");
                 if (Lang == "Українська")
                     Interaction.MsgBox("Неможливо створити папку!", MsgBoxStyle.Critical, "Delete Lines from TXT");
-                ProjectData.ClearProjectError();
             }
         }
 
