@@ -5,7 +5,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using static System.Diagnostics.Process;
 
 namespace Delete_Lines_from_TXT
@@ -158,11 +157,11 @@ namespace Delete_Lines_from_TXT
             }
 
             if (Lang == "English")
-                Label5.Text = "(Total files: " + Conversions.ToString(ListBox2.Items.Count) + " pieces)";
+                Label5.Text = "(Total files: " + ListBox2.Items.Count + " pieces)";
             if (Lang == "Русский")
-                Label5.Text = "(Всего файлов: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
+                Label5.Text = "(Всего файлов: " + ListBox2.Items.Count + " шт.)";
             if (Lang == "Українська")
-                Label5.Text = "(Всього файлів: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
+                Label5.Text = "(Всього файлів: " + ListBox2.Items.Count + " шт.)";
             // This disables START when neither a file nor a folder is set.
             if (TextBox1.Text == "" & TextBox2.Text == "")
                 Button3.Enabled = false;
@@ -399,11 +398,11 @@ namespace Delete_Lines_from_TXT
                 }
                 Label6.Visible = false;
                 if (Lang == "English")
-                    Interaction.MsgBox("Files saved (" + Conversions.ToString(файлів_оброблено) + " pieces)", MsgBoxStyle.Information, "Delete Lines from TXT");
+                    Interaction.MsgBox("Files saved (" + файлів_оброблено + " pieces)", MsgBoxStyle.Information, "Delete Lines from TXT");
                 if (Lang == "Русский")
-                    Interaction.MsgBox("Файлы сохранены (" + Conversions.ToString(файлів_оброблено) + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
+                    Interaction.MsgBox("Файлы сохранены (" + файлів_оброблено + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
                 if (Lang == "Українська")
-                    Interaction.MsgBox("Файли збережено (" + Conversions.ToString(файлів_оброблено) + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
+                    Interaction.MsgBox("Файли збережено (" + файлів_оброблено + " шт.)", MsgBoxStyle.Information, "Delete Lines from TXT");
                 // The counter is also reset at the start of each run, so a run that failed
                 // midway does not add to the next count.
                 файлів_оброблено = 0;
@@ -411,11 +410,11 @@ namespace Delete_Lines_from_TXT
             catch (IOException)
             {
                 if (Lang == "English")
-                    Interaction.MsgBox("Processed " + Conversions.ToString(кількість_файлів) + " files." + "\r" + "File  '" + ListBox2.Items[номер_файлу] + "' not found!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                    Interaction.MsgBox("Processed " + кількість_файлів + " files." + "\r" + "File  '" + ListBox2.Items[номер_файлу] + "' not found!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 if (Lang == "Русский")
-                    Interaction.MsgBox("Оброботано " + Conversions.ToString(кількість_файлів) + " файлов." + "\r" + "Файл  '" + ListBox2.Items[номер_файлу] + "' не найден!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                    Interaction.MsgBox("Оброботано " + кількість_файлів + " файлов." + "\r" + "Файл  '" + ListBox2.Items[номер_файлу] + "' не найден!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
                 if (Lang == "Українська")
-                    Interaction.MsgBox("Оброблено " + Conversions.ToString(кількість_файлів) + " файлів." + "\r" + "Файл '" + ListBox2.Items[номер_файлу] + "' не знайдено!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
+                    Interaction.MsgBox("Оброблено " + кількість_файлів + " файлів." + "\r" + "Файл '" + ListBox2.Items[номер_файлу] + "' не знайдено!", MsgBoxStyle.Exclamation, "Delete Lines from TXT");
             }
             catch (Exception)
             {
@@ -495,7 +494,7 @@ namespace Delete_Lines_from_TXT
             // selection is empty, because SetText rejects an empty string.
             string text = "";
             foreach (object item in ListBox1.SelectedItems)
-                text = text + Conversions.ToString(item) + "\r\n";
+                text = text + item + "\r\n";
             if (text != "")
                 Clipboard.SetText(text);
         }
@@ -514,7 +513,7 @@ namespace Delete_Lines_from_TXT
                 Label4.Text = "List files in a folder";
                 // The count in this label is built from the current folder list, so switching
                 // language keeps the number shown.
-                Label5.Text = "(Total files: " + Conversions.ToString(ListBox2.Items.Count) + " pieces)";
+                Label5.Text = "(Total files: " + ListBox2.Items.Count + " pieces)";
                 Label6.Text = "Please wait ...";
                 CheckBox1.Text = "Delete text from start to";
                 CheckBox2.Text = "Delete";
@@ -542,7 +541,7 @@ namespace Delete_Lines_from_TXT
                 Label2.Text = "Папка";
                 Label3.Text = "Содержимое выбранного файла";
                 Label4.Text = "Список файлов в папке";
-                Label5.Text = "(Всего файлов: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
+                Label5.Text = "(Всего файлов: " + ListBox2.Items.Count + " шт.)";
                 CheckBox1.Text = "Удалять текст от начала до";
                 CheckBox2.Text = "Удалять";
                 CheckBox3.Text = "Удалять";
@@ -570,7 +569,7 @@ namespace Delete_Lines_from_TXT
                 Label2.Text = "Папка";
                 Label3.Text = "Вміст вибраного файла";
                 Label4.Text = "Список файлів у папці";
-                Label5.Text = "(Всього файлів: " + Conversions.ToString(ListBox2.Items.Count) + " шт.)";
+                Label5.Text = "(Всього файлів: " + ListBox2.Items.Count + " шт.)";
                 Label6.Text = "Зачекайте...";
                 CheckBox1.Text = "Видаляти текст від початку до";
                 CheckBox2.Text = "Видаляти";
