@@ -1,11 +1,11 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using static System.Diagnostics.Process;
 
 namespace Delete_Lines_from_TXT
 {
@@ -482,9 +482,9 @@ namespace Delete_Lines_from_TXT
             // Mono does not hand a bare address to the desktop's opener, so xdg-open is named
             // there.
             if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Start("xdg-open", "www.toolmaker.example");
+                Process.Start("xdg-open", "www.toolmaker.example");
             else
-                Start("www.toolmaker.example");
+                Process.Start("www.toolmaker.example");
         }
 
         // Копировать выбранную строку
